@@ -16,6 +16,7 @@ while (Application.loadedLevelName == null)
 {
 	frame++;
 	splash.gameObject.SendMessage("Update");
+	splash.Tick(1 / 60f);
 }
 Console.WriteLine("Loaded \"" + Application.loadedLevelName + "\" at frame " + frame + ", bar " + bar.GetComponent<Image>().fillAmount);
 

@@ -16,6 +16,7 @@ public class SplashScene : MonoBehaviour
     void Start()
     {
         LoadingBar.GetComponent<Image>().fillAmount = 0;
+        StartCoroutine(GotoMainMenu());
     }
 
     void Update()

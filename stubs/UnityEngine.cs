@@ -1,4 +1,5 @@
 // Stand-in for the Unity engine: only what the scripts and Program.cs call.
+using System.Collections;
 using System.Reflection;
 
 namespace UnityEngine
@@ -30,6 +31,24 @@ namespace UnityEngine
 
 	public class MonoBehaviour : Component
 	{
+		IEnumerator routine;
+		float time, resumeAt;
+
+		public void StartCoroutine(IEnumerator routine)
+		{
+			this.routine = routine;
+			Tick(0);
+		}
+
+		public void Tick(float seconds)
+		{
+			time += seconds;
+			if (routine != null && time >= resumeAt)
+				if (routine.MoveNext())
+					resumeAt = time + ((WaitForSeconds)routine.Current).seconds;
+				else
+					routine = null;
+		}
 	}
 
 	public class GameObject : Object

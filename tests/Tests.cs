@@ -27,6 +27,16 @@ public class Tests
 		Assert.Equal("Start", Application.loadedLevelName);
 	}
 
+	[Fact]
+	public void SplashLoadsStartOnceLoadingTimeHasPassed()
+	{
+		var splash = Splash(2);
+		splash.Tick(1.9f);
+		Assert.Null(Application.loadedLevelName);
+		splash.Tick(0.1f);
+		Assert.Equal("Start", Application.loadedLevelName);
+	}
+
 	[Theory]
 	[InlineData("OnCoinsStore", true, false)]
 	[InlineData("OnBoosterStore", false, true)]
