@@ -30,7 +30,7 @@ while ((button = Console.ReadLine()) != null)
 	chooser.CoinsStore.SetActive(false);
 	chooser.BoosterStore.SetActive(false);
 	chooser.gameObject.SendMessage(button);
-	Console.WriteLine(button + ": chooser " + chooser.gameObject.activeSelf + ", coins " + chooser.CoinsStore.activeSelf + ", booster " + chooser.BoosterStore.activeSelf);
+	Console.WriteLine(button + ": chooser " + chooser.gameObject.activeSelf + ", coins " + chooser.CoinsStore.activeSelf + ", booster " + chooser.BoosterStore.activeSelf + ", unlimitedLife " + PlayerPrefs.GetString("unlimitedLife"));
 }
 
 data.gameObject.SendMessage("OnApplicationQuit");

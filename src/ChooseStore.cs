@@ -36,6 +36,8 @@ public GameObject BoosterStore;
 	}
 
 	public void BuyUnlimitedLife(){
+		if (Billing.Buy("unlimitedLife"))
+			PlayerPrefs.SetString("unlimitedLife","true");
 	}
 
 

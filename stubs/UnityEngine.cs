@@ -86,13 +86,9 @@ namespace UnityEngine
 		}
 	}
 
-	public class HideInInspector : Attribute
-	{
-	}
+	public class HideInInspector : Attribute { }
 
-	public class AsyncOperation
-	{
-	}
+	public class AsyncOperation { }
 
 	public class WaitForSeconds
 	{

@@ -63,4 +63,16 @@ public class Tests
 		data.gameObject.SendMessage("OnApplicationQuit");
 		Assert.Equal("false", PlayerPrefs.GetString("onceInitialize"));
 	}
+
+	[Fact]
+	public void BuyUnlimitedLifeKeepsItOnlyWhenPaid()
+	{
+		var chooser = new GameObject().AddComponent<ChooseStore>();
+		chooser.gameObject.SendMessage("BuyUnlimitedLife");
+		Assert.Equal("", PlayerPrefs.GetString("unlimitedLife"));
+		Billing.paid = true;
+		chooser.gameObject.SendMessage("BuyUnlimitedLife");
+		Billing.paid = false;
+		Assert.Equal("true", PlayerPrefs.GetString("unlimitedLife"));
+	}
 }
