@@ -23,9 +23,9 @@ public class SplashScene : MonoBehaviour
     {
         if (LoadingBar.GetComponent<Image>().fillAmount < 0.95)
         {
-            // Grows per frame, not per second: reaching 0.95 from empty takes about 190 frames.
+            // Grows per frame, not per second: reaching 0.65 from empty takes about 130 frames.
             LoadingBar.GetComponent<Image>().fillAmount += 0.005f;
-            if (LoadingBar.GetComponent<Image>().fillAmount == 0.65f)
+            if (LoadingBar.GetComponent<Image>().fillAmount >= 0.65f)
             {
                 Application.LoadLevel("Start");
             }

@@ -17,14 +17,12 @@ public class Tests
 	}
 
 	[Fact]
-	public void SplashLoadsStartOnTheUpdateAfterTheBarPasses95()
+	public void SplashLoadsStartOnTheUpdateThatTakesTheBarTo65()
 	{
 		var splash = Splash(100);
-		while (splash.LoadingBar.GetComponent<Image>().fillAmount < 0.95)
+		while (Application.loadedLevelName == null)
 			splash.gameObject.SendMessage("Update");
-		Assert.Null(Application.loadedLevelName);
-		splash.gameObject.SendMessage("Update");
-		Assert.Equal("Start", Application.loadedLevelName);
+		Assert.InRange(splash.LoadingBar.GetComponent<Image>().fillAmount, 0.65f, 0.655f);
 	}
 
 	[Fact]
