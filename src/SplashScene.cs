@@ -9,10 +9,6 @@ public class SplashScene : MonoBehaviour
     bool called;
     AsyncOperation oo;
 
-    public SplashScene()
-    {
-    }
-
     void Start()
     {
         LoadingBar.GetComponent<Image>().fillAmount = 0;
